@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Reflection;
+using System.Globalization;
 
 namespace CCalcTraining {
 	/// <summary>
@@ -441,6 +442,7 @@ namespace CCalcTraining {
 			string[,] aTasks;
 			frmCalc frmCalc;
 			frmResult frmResult;
+			int lValue;
 			
 			// check values and store it within settings-object
 			settings.addition = cbAddition.Checked;
@@ -448,16 +450,17 @@ namespace CCalcTraining {
 			settings.multiplication = cbMultiplication.Checked;
 			settings.division = cbDivision.Checked;
 			if (tbNumberRange.Text.Length > 0) {
-				// An empty box or a zero leaves the previous value in settings, which starts at
-				// 10, so a run never asks for zero tasks or a zero range from this form.
-				if (Convert.ToInt32(tbNumberRange.Text) != 0) {
-					settings.range = Convert.ToInt32(tbNumberRange.Text);
+				// An empty box, a zero or pasted text that is not a plain number leaves the previous
+				// value in settings, which starts at 10, so a run never asks for zero tasks or a zero
+				// range from this form.
+				if (Int32.TryParse(tbNumberRange.Text, NumberStyles.None, null, out lValue) && lValue != 0) {
+					settings.range = lValue;
 				}
 			}
 			if (tbTasks.Text.Length > 0) {
-				// Same rule as the range: an empty box or 0 keeps the earlier task count.
-				if (Convert.ToInt32(tbTasks.Text) != 0) {
-					settings.tasks = Convert.ToInt32(tbTasks.Text);
+				// Same rule as the range: an empty box, 0 or pasted non-digits keep the earlier task count.
+				if (Int32.TryParse(tbTasks.Text, NumberStyles.None, null, out lValue) && lValue != 0) {
+					settings.tasks = lValue;
 				}
 			}
 			// Encodes the number set as 1, 2 or 3. The rational option is disabled in the

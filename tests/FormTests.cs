@@ -33,6 +33,25 @@ namespace CCalcTraining.Tests
 					Assert.False(Refused(box, '7'));
 					Assert.False(Refused(box, (char)8));
 				}
+
+				// pasted text passes the key filter; Start keeps the earlier values and still runs
+				Find<TextBox>(form, "tbNumberRange").Text = "abc";
+				Find<TextBox>(form, "tbTasks").Text = "-3";
+				form.Show();
+				using (Timer timer = new Timer()) {
+					timer.Tick += delegate {
+						foreach (Form open in Application.OpenForms) {
+							if (open != form) {
+								open.Close();
+								break;
+							}
+						}
+					};
+					timer.Start();
+					Find<Button>(form, "btnStart").PerformClick();
+				}
+				clsSettings settings = (clsSettings)typeof(frmMain).GetField("settings", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+				Assert.Equal(new[] { 10, 10 }, new[] { settings.range, settings.tasks });
 			}
 		}
 
