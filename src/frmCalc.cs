@@ -147,7 +147,6 @@ namespace CCalcTraining {
 		void tbResult_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			// any other char will be refused
-      		string input = e.KeyChar.ToString();
       		// Allows digits, backspace, a leading minus while the box is empty, and Enter once
       		// something is typed. With no control box, answering every task is the only way this
       		// form closes.

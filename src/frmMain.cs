@@ -419,7 +419,6 @@ namespace CCalcTraining {
 		void tbNumberRange_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			// any other char will be refused
-			string input = e.KeyChar.ToString();
       		// Only digits and backspace get through; every other key is swallowed, so the box
       		// normally holds an unsigned whole number of at most five digits, which always fits in
       		// an int.
@@ -505,7 +504,6 @@ namespace CCalcTraining {
 		
 		void tbTasks_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			string input = e.KeyChar.ToString();
       		if (Char.IsDigit(e.KeyChar)) 
      		{
       		}
