@@ -158,7 +158,7 @@ namespace CCalcTraining {
      		{    
      			// (char)8 = keyboard button backspace
       		}
-      		else if ((e.KeyChar == (char)45) && (tbResult.Text.Length == 0))
+      		else if ((e.KeyChar == '-') && (tbResult.Text.Length == 0))
 			{
   				// "-" is only accepted at the begin in textbox
 			}
